@@ -1,0 +1,38 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    public class AddMarketingCampaignDelayRange : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // The rename keeps existing pauses as the minimum. The added NOT NULL column needs a
+            // default to fill existing rows, then copying the minimum makes each old campaign a
+            // zero-width range, e.g. 30 becomes 30–30.
+            migrationBuilder.Sql(@"
+EXEC sp_rename 'dbo.MarketingCampaigns.DelayBetweenMessagesSeconds', 'DelayMinSeconds', 'COLUMN';
+
+ALTER TABLE dbo.MarketingCampaigns ADD DelayMaxSeconds int NOT NULL CONSTRAINT DF_MarketingCampaigns_DelayMax DEFAULT (45);
+
+UPDATE dbo.MarketingCampaigns SET DelayMaxSeconds = DelayMinSeconds;
+");
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // The default constraint must be dropped before its column, or the drop fails; the
+            // renamed minimum then restores the single delay, and any maximum is lost.
+            migrationBuilder.Sql(@"
+ALTER TABLE dbo.MarketingCampaigns DROP CONSTRAINT DF_MarketingCampaigns_DelayMax;
+ALTER TABLE dbo.MarketingCampaigns DROP COLUMN DelayMaxSeconds;
+
+EXEC sp_rename 'dbo.MarketingCampaigns.DelayMinSeconds', 'DelayBetweenMessagesSeconds', 'COLUMN';
+");
+        }
+    }
+}

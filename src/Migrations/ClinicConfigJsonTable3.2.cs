@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    public partial class ClinicConfigJsonTable3 : Migration
+    {
+
+    }
+}

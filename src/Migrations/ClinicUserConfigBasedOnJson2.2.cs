@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    public partial class ClinicUserConfigBasedOnJson2 : Migration
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20250806113728_DoctorAdminModifcationinDoctor")]
+    public partial class DoctorAdminModifcationinDoctor : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+
+        }
+    }
+}

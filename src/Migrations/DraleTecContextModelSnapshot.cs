@@ -1,0 +1,16 @@
+using QuaviRex;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    [DbContext(typeof(DraleTecContext))]
+    internal partial class DraleTecContextModelSnapshot : ModelSnapshot
+    {
+
+    }
+}

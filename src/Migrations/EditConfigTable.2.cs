@@ -1,0 +1,13 @@
+#nullable disable
+
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    public partial class EditConfigTable : Migration
+    {
+    }
+}

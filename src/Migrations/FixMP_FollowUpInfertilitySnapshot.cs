@@ -1,0 +1,78 @@
+using QuaviRex;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion.Internal;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260316220934_FixMP_FollowUpInfertilitySnapshot")]
+    public partial class FixMP_FollowUpInfertilitySnapshot : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // Only the constraint is dropped; the MedicalOperationId column and its values stay in
+            // place.
+            migrationBuilder.DropForeignKey(
+                name: "FK_MP_FollowUpInfertility_MedicalOperations_MedicalOperationId",
+                table: "MP_FollowUpInfertility");
+
+            // Existing rows receive 0 here, since a non-null column needs a value for every row
+            // already in the table.
+            migrationBuilder.AddColumn<int>(
+                name: "MedicalOperationId1",
+                table: "MP_FollowUpInfertility",
+                type: "int",
+                nullable: false,
+                defaultValue: 0);
+
+            migrationBuilder.CreateIndex(
+                name: "IX_MP_FollowUpInfertility_MedicalOperationId1",
+                table: "MP_FollowUpInfertility",
+                column: "MedicalOperationId1");
+
+            // Creating this constraint requires every row's MedicalOperationId1, including those
+            // backfilled with 0, to match an existing MedicalOperationId, or the migration fails.
+            migrationBuilder.AddForeignKey(
+                name: "FK_MP_FollowUpInfertility_MedicalOperations_MedicalOperationId1",
+                table: "MP_FollowUpInfertility",
+                column: "MedicalOperationId1",
+                principalTable: "MedicalOperations",
+                principalColumn: "MedicalOperationId",
+                onDelete: ReferentialAction.Cascade);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropForeignKey(
+                name: "FK_MP_FollowUpInfertility_MedicalOperations_MedicalOperationId1",
+                table: "MP_FollowUpInfertility");
+
+            migrationBuilder.DropIndex(
+                name: "IX_MP_FollowUpInfertility_MedicalOperationId1",
+                table: "MP_FollowUpInfertility");
+
+            // SQL Server refuses to drop a column still used by a constraint or index, so both are
+            // removed first.
+            migrationBuilder.DropColumn(
+                name: "MedicalOperationId1",
+                table: "MP_FollowUpInfertility");
+
+            // MedicalOperationId was never dropped, so its old values are still there for this
+            // constraint.
+            migrationBuilder.AddForeignKey(
+                name: "FK_MP_FollowUpInfertility_MedicalOperations_MedicalOperationId",
+                table: "MP_FollowUpInfertility",
+                column: "MedicalOperationId",
+                principalTable: "MedicalOperations",
+                principalColumn: "MedicalOperationId",
+                onDelete: ReferentialAction.Cascade);
+        }
+    }
+}

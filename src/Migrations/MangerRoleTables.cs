@@ -1,0 +1,13 @@
+using QuaviRex;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    public partial class MangerRoleTables : Migration
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using QuaviRex;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20240624101949_MaritalStatusVersion1")]
+    public partial class MaritalStatusVersion1 : Migration
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    public partial class NewTableMedicalAnalysis : Migration
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+#nullable disable
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    public partial class PatientLoginSettings : Migration
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using QuaviRex;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20250205210811_ProductionServer")]
+    public partial class ProductionServer : Migration
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace QuaviRex.Migrations
+{
+    [DbContext(typeof(DraleTecContext))]
+    [Migration("20250223132338_ReturnedPurchaseInvoiceTableNew")]
+    public partial class ReturnedPurchaseInvoiceTableNew : Migration
+    {
+    }
+}

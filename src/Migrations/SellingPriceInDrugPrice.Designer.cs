@@ -1,0 +1,19 @@
+using QuaviRex;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20250207200851_SellingPriceInDrugPrice")]
+    public partial class SellingPriceInDrugPrice : Migration
+    {
+        public SellingPriceInDrugPrice()
+        {
+        }
+    }
+}

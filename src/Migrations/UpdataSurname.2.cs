@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    public partial class UpdataSurname : Migration
+    {
+        
+    }
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Metadata;
+
+namespace QuaviRex.Migrations
+{
+    /// <inheritdoc />
+    public partial class UpdateForDoctorMigration : Migration
+    {
+    }
+}
