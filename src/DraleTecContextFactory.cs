@@ -3,13 +3,13 @@ using Microsoft.EntityFrameworkCore.Design;
 using Microsoft.Extensions.Configuration;
 
 namespace QuaviRex;
-// Design-time factory to build DraleTecContext without runtime host
-public class DraleTecContextFactory : IDesignTimeDbContextFactory<DraleTecContext> {
+// Design-time factory to build HealthyPlusContext without runtime host
+public class DraleTecContextFactory : IDesignTimeDbContextFactory<HealthyPlusContext> {
     /// <summary>
     /// Builds the context for design-time tooling such as migrations, reading the connection string
     /// from the server project's settings file.
     /// </summary>
-    public DraleTecContext CreateDbContext(string[] args) {
+    public HealthyPlusContext CreateDbContext(string[] args) {
         // Resolve API project as the configuration base
         var basePath = Directory.GetCurrentDirectory();
         // The path is relative to the working directory, so the tools must run two levels below
@@ -25,9 +25,9 @@ public class DraleTecContextFactory : IDesignTimeDbContextFactory<DraleTecContex
 
         // Returns null when the name is missing from the settings file.
         var connectionString = config.GetConnectionString("ClinicConnection");
-        var optionsBuilder = new DbContextOptionsBuilder<DraleTecContext>();
+        var optionsBuilder = new DbContextOptionsBuilder<HealthyPlusContext>();
         optionsBuilder.UseSqlServer(connectionString);
 
-        return new DraleTecContext(optionsBuilder.Options);
+        return new HealthyPlusContext(optionsBuilder.Options);
     }
 }

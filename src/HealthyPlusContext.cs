@@ -1,4 +1,3 @@
-using HealthyPlusCore.Security;
 using QuaviRex.BundleSection;
 using QuaviRex.BookingSection;
 using QuaviRex.ClinicSection;

@@ -1,12 +1,11 @@
 using System.ComponentModel.DataAnnotations;
-using DraleTecCore.Enums;
+using HealthyPlusCore.Enums;
 using QuaviRex.BookingSection;
 using QuaviRex.Interface;
 using QuaviRex.MedicalOperationSection;
 using QuaviRex.OperationRecordSection;
 using QuaviRex.TuningSection;
-using DraleTecCore.Enums.Table;
-using QuaviRex.MedicalOperationSection.CosmeticSection.History;
+using HealthyPlusCore.Enums.Table;
 using QuaviRex.MedicalRepSection;
 using QuaviRex.StockTransactionSection.Sales;
 

@@ -1,4 +1,4 @@
-using DraleTecCore.Enums.Table;
+using HealthyPlusCore.Enums.Table;
 
 namespace QuaviRex.MedicalStaffSection
 {

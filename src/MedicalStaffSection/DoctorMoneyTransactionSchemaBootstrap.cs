@@ -11,7 +11,7 @@ namespace QuaviRex.MedicalStaffSection
         /// CREATE OR ALTER makes this safe to run on every startup. Column names must match
         /// SV_DoctorMoneyTransaction for mapping.
         /// </summary>
-        public static async Task EnsureViewAsync(DraleTecContext db)
+        public static async Task EnsureViewAsync(HealthyPlusContext db)
         {
             // All joins are LEFT, so transactions without an operation, patient or locker still
             // appear. The branch prefers the operation's branch and falls back to the

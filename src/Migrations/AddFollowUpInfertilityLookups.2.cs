@@ -7,7 +7,7 @@ namespace QuaviRex.Migrations
     /// <summary>
     /// Optional Infertility, PrescriptionRepeat, InVitro lookup rows referenced by FollowUp navigations.
     /// </summary>
-    [DbContext(typeof(DraleTecContext))]
+    [DbContext(typeof(HealthyPlusContext))]
     [Migration("20260608222356_AddFollowUpInfertilityLookups")]
     public partial class AddFollowUpInfertilityLookups : Migration
     {

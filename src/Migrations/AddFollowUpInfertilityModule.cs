@@ -1,4 +1,3 @@
-using HealthyPlus.Model.Database;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 

@@ -8,7 +8,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(DraleTecContext))]
+    [DbContext(typeof(HealthyPlusContext))]
     [Migration("20260604183217_AddSalesBillCompanyId")]
     public partial class AddSalesBillCompanyId : Migration
     {

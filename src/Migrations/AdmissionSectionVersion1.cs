@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 #nullable disable
 
 namespace QuaviRex.Migrations;
-using QuaviRex.Context;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 

@@ -7,7 +7,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(DraleTecContext))]
+    [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240824135714_BookingStatusTable")]
     public partial class BookingStatusTable : Migration
     {

@@ -8,7 +8,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(DraleTecContext))]
+    [DbContext(typeof(HealthyPlusContext))]
     [Migration("20250719190944_ClinicBranchOperationBalances")]
     public partial class ClinicBranchOperationBalances : Migration
     {

@@ -8,7 +8,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(DraleTecContext))]
+    [DbContext(typeof(HealthyPlusContext))]
     internal partial class DraleTecContextModelSnapshot : ModelSnapshot
     {
 

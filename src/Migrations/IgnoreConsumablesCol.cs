@@ -6,7 +6,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(DraleTecContext))]
+    [DbContext(typeof(HealthyPlusContext))]
     [Migration("20250118091744_IgnoreConsumablesCol")]
     public partial class IgnoreConsumablesCol : Migration
     {

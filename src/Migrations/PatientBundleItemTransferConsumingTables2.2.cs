@@ -8,7 +8,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(DraleTecContext))]
+    [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240627023009_PatientBundleItemTransferConsumingTables2")]
     public partial class PatientBundleItemTransferConsumingTables2 : Migration
     {

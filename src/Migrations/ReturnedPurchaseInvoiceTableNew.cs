@@ -4,7 +4,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(DraleTecContext))]
+    [DbContext(typeof(HealthyPlusContext))]
     [Migration("20250223132338_ReturnedPurchaseInvoiceTableNew")]
     public partial class ReturnedPurchaseInvoiceTableNew : Migration
     {

@@ -1,4 +1,4 @@
-using DraleTecCore.Enums;
+using HealthyPlusCore.Enums;
 using QuaviRex.MangerSection;
 using Microsoft.EntityFrameworkCore;
 

@@ -3,11 +3,7 @@ using QuaviRex.ClinicSection;
 using QuaviRex.MedicalStaffSection;
 using QuaviRex.MedicineSection;
 using QuaviRex.PatientSection;
-using QuaviRex.PatientSection.EdaanSection;
 using QuaviRex.PatientSection.PatientPackageSection;
-using QuaviRex.RepresentativeAndSalesSection;
-using QuaviRex.RolesSection;
-using QuaviRex.SurgerySection.Lookup;
 using Microsoft.EntityFrameworkCore;
  
 

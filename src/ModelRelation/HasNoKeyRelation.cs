@@ -3,7 +3,6 @@ using QuaviRex.ClinicUserSection;
 using QuaviRex.MedicalStaffSection;
 using QuaviRex.OperationRecordSection;
 using QuaviRex.PatientSection;
-using QuaviRex.SysAdminsSection;
 using Microsoft.EntityFrameworkCore;
 
 namespace QuaviRex.ModelRelation

@@ -1,5 +1,4 @@
 using HealthyPlusCore.Enums;
-using QuaviRex.AccountSection;
 using QuaviRex.ClinicSection;
 using QuaviRex.DeviceSection;
 using QuaviRex.Interface;

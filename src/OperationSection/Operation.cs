@@ -2,7 +2,6 @@ using QuaviRex.BookingSection;
 using QuaviRex.BundleSection;
 using QuaviRex.Interface;
 using QuaviRex.MedicalStaffSection;
-using QuaviRex.StockTransactionSection.Lookup;
 
 namespace QuaviRex.OperationSection
 {

@@ -1,4 +1,4 @@
-using DraleTecCore.Enums;
+using HealthyPlusCore.Enums;
 using QuaviRex.ClinicSection;
 using QuaviRex.Interface;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,4 +1,4 @@
-using DraleTecCore.Interface;
+using HealthyPlusCore.Interface;
 using QuaviRex.DrugSection;
 using QuaviRex.Interface;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,12 +1,8 @@
 using QuaviRex.ClinicSection;
-using QuaviRex.InventorySection;
 using QuaviRex.Interface;
-using QuaviRex.Notification;
 using QuaviRex.OperationRecordSection;
 using QuaviRex.PatientSection.PatientBundleSection;
 using QuaviRex.PatientSection.PatientPackageSection;
-using QuaviRex.ReservationSection;
-using QuaviRex.StockTransactionSection.Purchase;
 using QuaviRex.StockTransactionSection.Sales;
 using System.ComponentModel.DataAnnotations.Schema;
 
