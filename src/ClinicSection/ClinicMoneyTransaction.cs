@@ -73,10 +73,11 @@ namespace QuaviRex.ClinicSection
         public virtual ReturnedPatientBundle VisaReturnedPatientBundle { get; set; }
         /// <summary>
         /// A settlement between branches writes movements on both sides, so the From and To
-        /// references must map to separate keys on ClinicBranchOperationBalance.
+        /// references map to separate keys. Both are optional: a movement that settles no balance
+        /// leaves them null.
         /// </summary>
-        public virtual ClinicBranchOperationBalance ClinicBranchOperationBalanceFrom { get; set; }
-        public virtual ClinicBranchOperationBalance ClinicBranchOperationBalanceTo { get; set; }
+        public virtual ClinicBranchOperationBalance? ClinicBranchOperationBalanceFrom { get; set; }
+        public virtual ClinicBranchOperationBalance? ClinicBranchOperationBalanceTo { get; set; }
 
         #endregion
     }

@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Identity;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace QuaviRex.MangerSection
 {
@@ -12,6 +13,7 @@ namespace QuaviRex.MangerSection
         /// </summary>
         public int MangerRoleId { get; set; }
 
+        [ForeignKey("UserId")]
         public virtual Manger Manger { get; set; }
         public virtual Role Role { get; set; }
 

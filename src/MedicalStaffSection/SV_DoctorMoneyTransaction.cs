@@ -1,9 +1,8 @@
 namespace QuaviRex.MedicalStaffSection
 {
     /// <summary>
-    /// Read-only shape of the SV_DoctorMoneyTransaction view. PatientName, OperationName and
-    /// BranchName come from LEFT JOINs, so they can be null or blank when no operation is linked,
-    /// even though they are declared non-nullable.
+    /// Read-only shape of the SV_DoctorMoneyTransaction view. OperationName comes from a LEFT
+    /// JOIN, so it is null when no operation is linked; PatientName is then blank, not null.
     /// </summary>
     public class SV_DoctorMoneyTransaction
     {
@@ -20,7 +19,7 @@ namespace QuaviRex.MedicalStaffSection
         public int? ClinicMoneyTransactionId { get; set; }
         public int? PatientId { get; set; }
         public string PatientName { get; set; }
-        public string OperationName { get; set; }
+        public string? OperationName { get; set; }
         public string BranchName { get; set; }
         public string? OperationRecordNote { get; set; }
         // Locker context — populated when the transaction is tied to a locker session.

@@ -12,7 +12,9 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    public partial class AddAntenatalCare : Migration
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260208230000_AddAntenatalCare")]
+    public partial class AddAntenatalCare
     {
     }
 }

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -7,6 +8,8 @@ namespace QuaviRex.Migrations
     /// <summary>
     /// Manual migration: adds Bookings.IsTime and Bookings.ReservationNumber.
     /// </summary>
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260717200600_AddBookingReservationNumber")]
     public class AddBookingReservationNumber : Migration
     {
         /// <summary>

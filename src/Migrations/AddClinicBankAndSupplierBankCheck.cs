@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
@@ -6,6 +7,8 @@ namespace QuaviRex.Migrations
     /// Every step checks for existing objects or rows, so this can run against a database where
     /// some of the tables, permissions or menu entries already exist.
     /// </summary>
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260717200200_AddClinicBankAndSupplierBankCheck")]
     public class AddClinicBankAndSupplierBankCheck : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

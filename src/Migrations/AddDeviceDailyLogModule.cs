@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -7,6 +8,8 @@ namespace QuaviRex.Migrations;
 /// <summary>
 /// Adds the "/device/daily-log" menu entry under the existing device menu.
 /// </summary>
+[DbContext(typeof(HealthyPlusContext))]
+[Migration("20260608230200_AddDeviceDailyLogModule")]
 public class AddDeviceDailyLogModule : Migration
 {
     protected override void Up(MigrationBuilder migrationBuilder)

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -8,6 +9,8 @@ namespace QuaviRex.Migrations;
 /// Part type 99 receives permission types 1, 2, 3, 4, 12 and 18, but only those that part type 2
 /// already has. It also receives 49 directly. Both inserts skip existing pairs.
 /// </summary>
+[DbContext(typeof(HealthyPlusContext))]
+[Migration("20260608230100_AddDeviceDailyLogPermissions")]
 public class AddDeviceDailyLogPermissions : Migration
 {
     protected override void Up(MigrationBuilder migrationBuilder)

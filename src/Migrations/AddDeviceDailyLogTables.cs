@@ -1,4 +1,5 @@
 using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -9,6 +10,8 @@ namespace QuaviRex.Migrations;
 /// Creates the daily meter-reading log table and its photo attachment table. Each is guarded by
 /// OBJECT_ID, so the migration works on a database where they already exist.
 /// </summary>
+[DbContext(typeof(HealthyPlusContext))]
+[Migration("20260608230000_AddDeviceDailyLogTables")]
 public class AddDeviceDailyLogTables : Migration
 {
     protected override void Up(MigrationBuilder migrationBuilder)

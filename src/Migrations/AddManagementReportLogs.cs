@@ -1,7 +1,10 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
 {
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260717200800_AddManagementReportLogs")]
     public class AddManagementReportLogs : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

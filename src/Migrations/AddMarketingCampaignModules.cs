@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
@@ -5,6 +6,8 @@ namespace QuaviRex.Migrations
     /// <summary>
     /// Adds the campaign menu: one section module with no route, and two child modules under it.
     /// </summary>
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260605000200_AddMarketingCampaignModules")]
     public class AddMarketingCampaignModules : Migration
     {
         /// <summary>

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -8,6 +9,8 @@ namespace QuaviRex.Migrations
     /// Creates the campaign tables in raw SQL. Each table is created after the tables it
     /// references, and Down drops them in the reverse order.
     /// </summary>
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260605000000_AddMarketingCampaignTables")]
     public class AddMarketingCampaignTables : Migration
     {
         /// <summary>

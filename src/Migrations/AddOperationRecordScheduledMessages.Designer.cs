@@ -8,7 +8,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    public partial class AddOperationRecordScheduledMessages : Migration
+    public partial class AddOperationRecordScheduledMessages
     {
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
@@ -5,6 +6,8 @@ namespace QuaviRex.Migrations
     /// <summary>
     /// Adds Profit and Loss report under the clinic financial section.
     /// </summary>
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260717200000_AddProfitLossReportPartType")]
     public class AddProfitLossReportPartType : Migration
     {
         /// <summary>

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
@@ -6,6 +7,8 @@ namespace QuaviRex.Migrations
     /// Each column is added only when missing, so re-running Up or running it after a partial apply
     /// does not fail.
     /// </summary>
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260717200300_AddSupplierBankCheckCollect")]
     public class AddSupplierBankCheckCollect : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

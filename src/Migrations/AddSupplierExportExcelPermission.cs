@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -7,6 +8,8 @@ namespace QuaviRex.Migrations;
 /// <summary>
 /// Adds permission type 16 to part type 31, and only if that pair is not already present.
 /// </summary>
+[DbContext(typeof(HealthyPlusContext))]
+[Migration("20260717200400_AddSupplierExportExcelPermission")]
 public class AddSupplierExportExcelPermission : Migration
 {
     protected override void Up(MigrationBuilder migrationBuilder)

@@ -10,7 +10,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240801055510_AdmissionSectionVersion1")]
-    partial class AdmissionSectionVersion1
+    public partial class AdmissionSectionVersion1
     {
     }
 }

@@ -4,7 +4,7 @@ namespace QuaviRex.Migrations
 {
     [global::Microsoft.EntityFrameworkCore.Infrastructure.DbContext(typeof(global::QuaviRex.HealthyPlusContext))]
     [global::Microsoft.EntityFrameworkCore.Migrations.Migration("20240618162240_BookingStautusLogTable")]
-    public partial class BookingStautusLogTable : global::Microsoft.EntityFrameworkCore.Migrations.Migration
+    public partial class BookingStautusLogTable
     {
     }
 }

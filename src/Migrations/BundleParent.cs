@@ -5,7 +5,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />
-    public partial class BundleParent : Migration
+    public partial class BundleParent
     {
     }
 }

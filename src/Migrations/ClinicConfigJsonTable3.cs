@@ -1,6 +1,8 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />

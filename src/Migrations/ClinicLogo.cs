@@ -15,5 +15,25 @@ namespace QuaviRex.Migrations
         {
         }
 
+        /// <summary>
+        /// Adds Clinics.Logo. Existing clinics get an empty string, since the column is NOT NULL.
+        /// </summary>
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(
+                name: "Logo",
+                table: "Clinics",
+                type: "nvarchar(max)",
+                nullable: false,
+                defaultValue: "");
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "Logo",
+                table: "Clinics");
+        }
     }
 }

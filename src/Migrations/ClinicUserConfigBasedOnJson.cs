@@ -6,9 +6,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(HealthyPlusContext))]
-    [Migration("20250122183442_ClinicUserConfigBasedOnJson")]
-    public partial class ClinicUserConfigBasedOnJson : Migration
+    public partial class ClinicUserConfigBasedOnJson
     {
     }
 }

@@ -10,7 +10,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240505075949_DoctorUserIndex")]
-    partial class DoctorUserIndex
+    public partial class DoctorUserIndex
     {
     }
 }

@@ -10,7 +10,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240714052824_DoctorWorkingTimeTable")]
-    public partial class DoctorWorkingTimeTable : Migration
+    public partial class DoctorWorkingTimeTable
     {
     }
 }

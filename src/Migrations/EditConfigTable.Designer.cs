@@ -8,9 +8,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(HealthyPlusContext))]
-    [Migration("20241013212007_EditConfigTable")]
-    public partial class EditConfigTable : Migration
+    public partial class EditConfigTable
     {
     }
 }

@@ -11,7 +11,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240516123150_EditCosmeticProcedureTables")]
-    public partial class EditCosmeticProcedureTables : Migration
+    public partial class EditCosmeticProcedureTables
     {
     }
 }

@@ -2,8 +2,11 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
+#nullable disable
+
 namespace QuaviRex.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20260208230309_FixAntenatalRelations")]
     public partial class FixAntenatalRelations : Migration

@@ -6,6 +6,8 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion.Internal;
 
 #nullable disable
 
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />
@@ -16,6 +18,9 @@ namespace QuaviRex.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            // FixShadowProperty, the next migration, removes MedicalOperationId1 again and restores
+            // the key on MedicalOperationId.
+
             // Only the constraint is dropped; the MedicalOperationId column and its values stay in
             // place.
             migrationBuilder.DropForeignKey(

@@ -10,7 +10,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20260316222817_FixShadowProperty")]
-    public partial class FixShadowProperty : Migration
+    public partial class FixShadowProperty
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)

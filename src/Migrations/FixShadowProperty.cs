@@ -10,8 +10,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(HealthyPlusContext))]
-    [Migration("20260316222817_FixShadowProperty")]
     public partial class FixShadowProperty : Migration
     {
     }

@@ -9,8 +9,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(HealthyPlusContext))]
-    [Migration("20250118091744_IgnoreConsumablesCol")]
     partial class IgnoreConsumablesCol
     {
         /// <inheritdoc />

@@ -10,7 +10,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240624101949_MaritalStatusVersion1")]
-    public partial class MaritalStatusVersion1 : Migration
+    public partial class MaritalStatusVersion1
     {
     }
 }

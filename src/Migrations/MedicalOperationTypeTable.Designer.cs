@@ -9,7 +9,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    public partial class MedicalOperationTypeTable : Migration
+    public partial class MedicalOperationTypeTable
     {
     }
 }

@@ -7,7 +7,9 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
 {
-    public partial class NewTableMedicalAnalysis : Migration
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20240428000000_NewTableMedicalAnalysis")]
+    public partial class NewTableMedicalAnalysis
     {
     }
 }

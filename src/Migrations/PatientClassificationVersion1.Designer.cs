@@ -6,7 +6,9 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    public partial class PatientClassificationVersion1 : Migration
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20240624102000_PatientClassificationVersion1")]
+    public partial class PatientClassificationVersion1
     {
     }
 }

@@ -12,5 +12,23 @@ namespace QuaviRex.Migrations
     [Migration("20240425155740_PatientFullName")]
     public partial class PatientFullName : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // Nullable, so existing patients keep NULL until their full name is written.
+            migrationBuilder.AddColumn<string>(
+                name: "FullName",
+                table: "Patients",
+                type: "nvarchar(max)",
+                nullable: true);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "FullName",
+                table: "Patients");
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20250205210811_ProductionServer")]
-    public partial class ProductionServer : Migration
+    public partial class ProductionServer
     {
     }
 }

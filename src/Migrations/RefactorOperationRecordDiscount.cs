@@ -7,6 +7,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20250323222359_RefactorOperationRecordDiscount")]
     public partial class RefactorOperationRecordDiscount : Migration

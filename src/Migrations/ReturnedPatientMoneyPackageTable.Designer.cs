@@ -11,7 +11,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240412061143_ReturnedPatientMoneyPackageTable")]
-    public partial class ReturnedPatientMoneyPackageTable : Migration
+    public partial class ReturnedPatientMoneyPackageTable
     {
     }
 }

@@ -9,7 +9,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    public partial class ReturnedPurchaseInvoiceTableNew : Migration
+    public partial class ReturnedPurchaseInvoiceTableNew
     {
         protected override void Down(MigrationBuilder migrationBuilder)
         {

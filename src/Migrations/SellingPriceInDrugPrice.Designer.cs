@@ -15,5 +15,20 @@ namespace QuaviRex.Migrations
         public SellingPriceInDrugPrice()
         {
         }
+
+        /// <summary>
+        /// Left empty: the name points to a SellingPrice column in DrugPrices, a table this model
+        /// no longer has.
+        /// </summary>
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <summary>
+        /// Empty like Up, so rolling back past this migration does not stop here.
+        /// </summary>
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

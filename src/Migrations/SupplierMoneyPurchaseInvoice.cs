@@ -1,6 +1,8 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
+#nullable disable
+
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />

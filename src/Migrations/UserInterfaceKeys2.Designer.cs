@@ -10,7 +10,7 @@ namespace QuaviRex.Migrations
 {
     [DbContext(typeof(HealthyPlusContext))]
     [Migration("20240428195821_UserInterfaceKeys2")]
-    public partial class UserInterfaceKeys2 : Migration
+    public partial class UserInterfaceKeys2
     {
     }
 }

@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(HealthyPlusContext))]
-    [Migration("20240428195821_UserInterfaceKeys2")]
     public partial class UserInterfaceKeys2 : Migration
     {
         /// <inheritdoc />

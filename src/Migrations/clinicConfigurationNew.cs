@@ -1,5 +1,10 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore;
+using QuaviRex;
+
+#nullable disable
 
 namespace QuaviRex.Migrations
 {

@@ -48,7 +48,7 @@ internal static class DrugRelation
             .OnDelete(DeleteBehavior.Restrict);
         
         modelBuilder.Entity<Drug>()
-            .HasMany(u => u.StockOutcomingItem)
+            .HasMany(u => u.StockIncomingItem)
             .WithOne(u => u.Drug)
             .OnDelete(DeleteBehavior.Restrict);
         

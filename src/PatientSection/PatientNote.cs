@@ -18,7 +18,7 @@ public class PatientNote : BasicClinicUserTable, IClinicInterface, IUserOperatio
 
     public string Note { get; set; }
 
-    public string Color { get; set; }
+    public string? Color { get; set; }
 
     public bool IsPinned { get; set; }
 

@@ -1,7 +1,6 @@
+using QuaviRex;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore;
-using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 #nullable disable
 
@@ -9,8 +8,8 @@ namespace QuaviRex.Migrations
 {
     /// <inheritdoc />
     [DbContext(typeof(HealthyPlusContext))]
-    [Migration("20260316191900_SeedMedicalOperationTypes")]
-    public partial class SeedMedicalOperationTypes : Migration
+    [Migration("20241204170546_MP_DietHistoryTable")]
+    public partial class MP_DietHistoryTable
     {
     }
 }

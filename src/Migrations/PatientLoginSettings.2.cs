@@ -1,9 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-#nullable disable
-namespace QuaviRex.Migrations
-{
-    /// <inheritdoc />
-    public partial class PatientLoginSettings : Migration
-    {
-    }
-}
