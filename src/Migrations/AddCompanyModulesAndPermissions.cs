@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -8,6 +9,8 @@ namespace QuaviRex.Migrations;
 /// Seeds the contracted-company menu tree and copies the permission set of part type 57 onto part
 /// type 98. Each step checks for existing rows first, so a second run adds nothing.
 /// </summary>
+[DbContext(typeof(HealthyPlusContext))]
+[Migration("20260514150500_AddCompanyModulesAndPermissions")]
 public class AddCompanyModulesAndPermissions : Migration
 {
     protected override void Up(MigrationBuilder migrationBuilder)

@@ -1,7 +1,10 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
 {
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20250405012700_AddMP_LaserNotes")]
     public class AddMP_LaserNotes : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 
@@ -8,6 +9,8 @@ namespace QuaviRex.Migrations
     /// <summary>
     /// Registers permission types 1, 2, 3, 4 and 16 for part type 94.
     /// </summary>
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260514150200_AddReturnedOperationRecordReceiptPermission")]
     public class AddReturnedOperationRecordReceiptPermission : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -5,6 +6,8 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace QuaviRex.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20260514150400_AddSalesBillRecordReportPartType")]
     public class AddSalesBillRecordReportPartType : Migration
     {
         /// <inheritdoc />

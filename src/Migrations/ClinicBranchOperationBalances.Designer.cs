@@ -8,9 +8,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(HealthyPlusContext))]
-    [Migration("20250719190944_ClinicBranchOperationBalances")]
-    public partial class ClinicBranchOperationBalances : Migration
+    public partial class ClinicBranchOperationBalances
     {
         public ClinicBranchOperationBalances()
         {

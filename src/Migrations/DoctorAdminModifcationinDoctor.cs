@@ -15,7 +15,22 @@ namespace QuaviRex.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            // The default of false fills every existing row, so no current doctor becomes a
+            // doctor admin by this migration.
+            migrationBuilder.AddColumn<bool>(
+                name: "IsDoctorAdmin",
+                table: "Doctors",
+                type: "bit",
+                nullable: false,
+                defaultValue: false);
+        }
 
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "IsDoctorAdmin",
+                table: "Doctors");
         }
     }
 }

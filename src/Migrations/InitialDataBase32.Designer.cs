@@ -8,7 +8,7 @@ namespace QuaviRex.Migrations
     /// <remarks>
     /// This class represents the design of the initial database migration. It inherits from the <see cref="Migration"/> class.
     /// </remarks>
-    public partial class InitialDataBase32 : Migration
+    public partial class InitialDataBase32
     {
 
         public InitialDataBase32()

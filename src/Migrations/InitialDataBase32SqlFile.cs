@@ -11,6 +11,11 @@ namespace QuaviRex.Migrations
     [Migration("20240406234621_InitialDataBase32SqlFile")]
     public partial class InitialDataBase32SqlFile : Migration
     {
+        /// <summary>
+        /// Parameterless constructor lets EF Core instantiate this migration when applying history.
+        /// </summary>
+        public InitialDataBase32SqlFile() { }
+
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // The whole schema comes from the folder's SQL files rather than builder operations.

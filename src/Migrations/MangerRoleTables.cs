@@ -67,8 +67,8 @@ namespace QuaviRex.Migrations
                 columnTypes: new[] { "nvarchar(450)", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)" },
                 values: new object[,]
                 {
-                    { "FullAccess", null, "FullAccess", "وصول كامل", "FULLACCESS" },
-                    { "Manger", null, "Manger", "مدير", "MANGER" }
+                    { "FullAccess", "c4a9d2f7-3b86-4e15-8f0d-6a1b7e9c5d23", "FullAccess", "وصول كامل", "FULLACCESS" },
+                    { "Manger", "5b0e3c1e-7d1a-4f3e-9a52-0c7e1f6b2d41", "Manger", "مدير", "MANGER" }
                 });
 
             migrationBuilder.CreateIndex(

@@ -8,7 +8,7 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
-    public partial class PatientBundlePatientPackageTable : Migration
+    public partial class PatientBundlePatientPackageTable
     {
         public PatientBundlePatientPackageTable()
         {

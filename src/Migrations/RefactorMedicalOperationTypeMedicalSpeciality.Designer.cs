@@ -8,6 +8,8 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace QuaviRex.Migrations
 {
+    [DbContext(typeof(HealthyPlusContext))]
+    [Migration("20250405012600_RefactorMedicalOperationTypeMedicalSpeciality")]
     public partial class RefactorMedicalOperationTypeMedicalSpeciality : Migration
     {
     }

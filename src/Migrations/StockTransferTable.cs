@@ -1,4 +1,8 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Microsoft.EntityFrameworkCore.Metadata;
+using QuaviRex;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable

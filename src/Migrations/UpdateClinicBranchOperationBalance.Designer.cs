@@ -8,9 +8,7 @@ using QuaviRex;
 
 namespace QuaviRex.Migrations
 {
-    [DbContext(typeof(HealthyPlusContext))]
-    [Migration("20250731100631_UpdateClinicBranchOperationBalance")]
-    partial class UpdateClinicBranchOperationBalance
+    public partial class UpdateClinicBranchOperationBalance
     {
     }
 }
