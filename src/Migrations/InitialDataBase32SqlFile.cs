@@ -18,7 +18,7 @@ namespace QuaviRex.Migrations
 
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The whole schema comes from the folder's SQL files rather than builder operations.
+            // The database objects of the SQL folder come from its files rather than builder operations.
             RunScriptFile.SQLFolder(migrationBuilder);
         }
 

@@ -1,0 +1,57 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Xunit;
+
+namespace QuaviRex.Tests;
+
+/// <summary>
+/// Builds the context the way the EF tools do: through the design-time factory, with the working
+/// directory at the startup project, where the factory and RunScriptFile look for their files.
+/// </summary>
+public class MigrationTests
+{
+    private static readonly object WorkingDirectoryLock = new();
+
+    private static T FromServerFolder<T>(Func<HealthyPlusContext, T> read)
+    {
+        var root = new DirectoryInfo(AppContext.BaseDirectory);
+        while (!File.Exists(Path.Combine(root.FullName, "QuaviRex.sln")))
+            root = root.Parent!;
+        lock (WorkingDirectoryLock)
+        {
+            var previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.Combine(root.FullName, "ClinicProject", "ClinicServer"));
+            try
+            {
+                using var db = new DraleTecContextFactory().CreateDbContext([]);
+                return read(db);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(previous);
+            }
+        }
+    }
+
+    [Fact]
+    public void ScriptHoldsEveryMigrationAndTheSqlFolder()
+    {
+        var script = FromServerFolder(db => db.GetService<IMigrator>().GenerateScript());
+
+        var ids = typeof(HealthyPlusContext).Assembly.GetTypes()
+            .Where(t => t.IsSubclassOf(typeof(Migration)))
+            .Select(t => t.GetCustomAttributes(typeof(MigrationAttribute), false).Cast<MigrationAttribute>().SingleOrDefault()?.Id)
+            .ToList();
+        Assert.True(ids.Count > 100);
+        Assert.All(ids, id => Assert.Contains($"N'{id}'", script));
+        foreach (var procedure in new[] { "SP_GetMangerModule", "SP_GetUserModule", "SP_OperationRecordStatisticsByOperationCategory", "SP_TransfersMoneyBetweenClinicAndPatients" })
+            Assert.Contains($"CREATE OR ALTER PROCEDURE [dbo].[{procedure}]", script);
+    }
+
+    [Fact]
+    public void SnapshotMatchesTheModel()
+    {
+        Assert.False(FromServerFolder(db => db.Database.HasPendingModelChanges()));
+    }
+}
