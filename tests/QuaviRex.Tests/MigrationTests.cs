@@ -44,7 +44,11 @@ public class MigrationTests
             .Select(t => t.GetCustomAttributes(typeof(MigrationAttribute), false).Cast<MigrationAttribute>().SingleOrDefault()?.Id)
             .ToList();
         Assert.True(ids.Count > 100);
-        Assert.All(ids, id => Assert.Contains($"N'{id}'", script));
+        Assert.All(ids, id =>
+        {
+            Assert.NotNull(id);
+            Assert.Contains($"N'{id}'", script);
+        });
         foreach (var procedure in new[] { "SP_GetMangerModule", "SP_GetUserModule", "SP_OperationRecordStatisticsByOperationCategory", "SP_TransfersMoneyBetweenClinicAndPatients" })
             Assert.Contains($"CREATE OR ALTER PROCEDURE [dbo].[{procedure}]", script);
     }
