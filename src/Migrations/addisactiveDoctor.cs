@@ -13,14 +13,14 @@ namespace QuaviRex.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Non-nullable bit with default false, so existing rows get a value when the column
-            // is added; that value marks every existing doctor as inactive until it is changed.
+            // Non-nullable bit with default true, as a new Doctor starts active, so the doctors
+            // that exist when the column is added stay active.
             migrationBuilder.AddColumn<bool>(
                 name: "IsActive",
                 table: "Doctors",
                 type: "bit",
                 nullable: false,
-                defaultValue: false);
+                defaultValue: true);
         }
 
         /// <inheritdoc />
