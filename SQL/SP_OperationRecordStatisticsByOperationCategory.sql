@@ -20,21 +20,26 @@ BEGIN
                op.DoctorCost,
                (SELECT SUM(c.Price) FROM dbo.OperationRecordConsumables AS c
                 WHERE c.OperationRecordId = op.OperationRecordId) AS Consumable,
-               (SELECT SUM(r.Paid) FROM dbo.OperationRecordReceipts AS r
-                WHERE r.OperationRecordId = op.OperationRecordId) AS Paid,
-               (SELECT SUM(r.Paid) FROM dbo.OperationRecordReceipts AS r
-                WHERE r.OperationRecordId = op.OperationRecordId AND r.PatientMoneyTransactionId IS NOT NULL) AS Cash,
-               (SELECT SUM(r.Paid) FROM dbo.OperationRecordReceipts AS r
-                WHERE r.OperationRecordId = op.OperationRecordId AND r.PatientMoneyPackageId IS NOT NULL) AS Package,
-               (SELECT SUM(r.Paid) FROM dbo.OperationRecordReceipts AS r
-                WHERE r.OperationRecordId = op.OperationRecordId AND r.PatientBundleId IS NOT NULL) AS Bundle,
-               CASE WHEN EXISTS (SELECT 1 FROM dbo.OperationRecordReceipts AS r
-                                 WHERE r.OperationRecordId = op.OperationRecordId AND r.PatientBundleItemTransferId IS NOT NULL)
+               receipts.Paid,
+               receipts.Cash,
+               receipts.Package,
+               receipts.Bundle,
+               CASE WHEN receipts.Transfers > 0
                     THEN op.TotalCost - ISNULL((SELECT SUM(rr.Money) FROM dbo.ReturnedOperationRecordReceipts AS rr
                                                 WHERE rr.OperationRecordId = op.OperationRecordId), 0)
                END AS Transfer
         FROM dbo.OperationRecords AS op
         INNER JOIN dbo.Operations AS o ON o.OperationId = op.OperationId
+        OUTER APPLY
+        (
+            SELECT SUM(r.Paid) AS Paid,
+                   SUM(CASE WHEN r.PatientMoneyTransactionId IS NOT NULL THEN r.Paid END) AS Cash,
+                   SUM(CASE WHEN r.PatientMoneyPackageId IS NOT NULL THEN r.Paid END) AS Package,
+                   SUM(CASE WHEN r.PatientBundleId IS NOT NULL THEN r.Paid END) AS Bundle,
+                   COUNT(r.PatientBundleItemTransferId) AS Transfers
+            FROM dbo.OperationRecordReceipts AS r
+            WHERE r.OperationRecordId = op.OperationRecordId
+        ) AS receipts
         WHERE op.ClinicId = @clinicId
           AND ISNULL(op.IsReturned, 0) = 0
           AND (op.ClinicBranchId = @clinicBranchId OR @clinicBranchId IS NULL)
