@@ -15,12 +15,13 @@ namespace QuaviRex.Migrations
         {
             // The rename keeps existing pauses as the minimum. The added NOT NULL column needs a
             // default to fill existing rows, then copying the minimum makes each old campaign a
-            // zero-width range, e.g. 30 becomes 30–30.
+            // zero-width range, e.g. 30 becomes 30–30. Each statement is its own batch, so the
+            // update compiles only once both columns exist.
             migrationBuilder.Sql(@"
 EXEC sp_rename 'dbo.MarketingCampaigns.DelayBetweenMessagesSeconds', 'DelayMinSeconds', 'COLUMN';
-
+GO
 ALTER TABLE dbo.MarketingCampaigns ADD DelayMaxSeconds int NOT NULL CONSTRAINT DF_MarketingCampaigns_DelayMax DEFAULT (45);
-
+GO
 UPDATE dbo.MarketingCampaigns SET DelayMaxSeconds = DelayMinSeconds;
 ");
         }

@@ -114,11 +114,46 @@ CLOSE c; DEALLOCATE c;
         }
 
         /// <summary>
-        /// Only the column is dropped. The view and the procedures keep their references to
-        /// IsReturned, so they fail until they are redefined.
+        /// The view and the procedures are put back without IsReturned by reversing Up's text
+        /// changes, so nothing still refers to the column when it is dropped.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.Sql(@"
+DECLARE @objects TABLE(name SYSNAME);
+INSERT INTO @objects(name) VALUES
+ ('SV_OperationRecord'),
+ ('SP_OperationRecordStatisticsByDoctor'),
+ ('SP_OperationRecordStatisticsByOperation'),
+ ('SP_OperationRecordStatisticsByOperationCategory');
+
+DECLARE @name SYSNAME, @def NVARCHAR(MAX), @new NVARCHAR(MAX);
+DECLARE c CURSOR LOCAL FAST_FORWARD FOR SELECT name FROM @objects;
+OPEN c;
+FETCH NEXT FROM c INTO @name;
+WHILE @@FETCH_STATUS = 0
+BEGIN
+  SET @def = OBJECT_DEFINITION(OBJECT_ID(QUOTENAME(@name)));
+  IF @def IS NOT NULL AND CHARINDEX('IsReturned', @def) > 0
+  BEGIN
+    SET @new = REPLACE(@def, 'CREATE PROCEDURE', 'CREATE OR ALTER PROCEDURE');
+    SET @new = REPLACE(@new, 'CREATE  PROCEDURE', 'CREATE OR ALTER PROCEDURE');
+    SET @new = REPLACE(@new, ', ISNULL(op.IsReturned, 0) AS IsReturned', '');
+    SET @new = REPLACE(@new, 'CASE WHEN ISNULL(op.IsReturned, 0) = 1 THEN 0 ELSE op.DoctorCost END AS DoctorCost', 'op.DoctorCost');
+    SET @new = REPLACE(@new, 'op.IsPaid, op.IsReturned,', 'op.IsPaid,');
+    SET @new = REPLACE(@new, '
+			AND ISNULL(op.IsReturned, 0) = 0', '');
+    SET @new = REPLACE(@new, '
+				AND ISNULL(op.IsReturned, 0) = 0', '');
+    SET @new = REPLACE(@new, '
+          AND ISNULL(op.IsReturned, 0) = 0', '');
+    IF @new <> @def EXEC sp_executesql @new;
+  END
+  FETCH NEXT FROM c INTO @name;
+END
+CLOSE c; DEALLOCATE c;
+");
+
             migrationBuilder.DropColumn(
                 name: "IsReturned",
                 table: "OperationRecords");

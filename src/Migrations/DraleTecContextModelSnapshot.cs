@@ -10857,8 +10857,8 @@ namespace QuaviRex.Migrations
                         .IsRequired()
                         .HasColumnType("nvarchar(450)");
 
-                    b.Property<float>("In")
-                        .HasColumnType("real");
+                    b.Property<decimal>("In")
+                        .HasColumnType("decimal(18, 2)");
 
                     b.Property<DateTime?>("ModifiedDate")
                         .HasColumnType("datetime2");
@@ -10869,8 +10869,8 @@ namespace QuaviRex.Migrations
                     b.Property<string>("Notes")
                         .HasColumnType("nvarchar(max)");
 
-                    b.Property<float>("Out")
-                        .HasColumnType("real");
+                    b.Property<decimal>("Out")
+                        .HasColumnType("decimal(18, 2)");
 
                     b.Property<int?>("PurchaseInvoiceId")
                         .HasColumnType("int");

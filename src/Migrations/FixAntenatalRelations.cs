@@ -63,14 +63,16 @@ namespace QuaviRex.Migrations
                 table: "MP_AntenatalCareVisits");
 
             // Rolling back into a non-null int column with default 0: every existing row gets
-            // MedicalOperationId1 = 0, so the foreign key added below fails unless
-            // MedicalOperations holds a row with key 0.
+            // MedicalOperationId1 = 0, then the update copies its MedicalOperationId, so the
+            // foreign key added below holds.
             migrationBuilder.AddColumn<int>(
                 name: "MedicalOperationId1",
                 table: "MP_AntenatalCares",
                 type: "int",
                 nullable: false,
                 defaultValue: 0);
+
+            migrationBuilder.Sql("UPDATE MP_AntenatalCares SET MedicalOperationId1 = MedicalOperationId;");
 
             // Index and key come back in the reverse of the Up order, so Down leaves the schema as
             // it was before Up.

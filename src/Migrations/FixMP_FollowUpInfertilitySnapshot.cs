@@ -28,7 +28,7 @@ namespace QuaviRex.Migrations
                 table: "MP_FollowUpInfertility");
 
             // Existing rows receive 0 here, since a non-null column needs a value for every row
-            // already in the table.
+            // already in the table; the update then copies each row's MedicalOperationId.
             migrationBuilder.AddColumn<int>(
                 name: "MedicalOperationId1",
                 table: "MP_FollowUpInfertility",
@@ -36,13 +36,15 @@ namespace QuaviRex.Migrations
                 nullable: false,
                 defaultValue: 0);
 
+            migrationBuilder.Sql("UPDATE MP_FollowUpInfertility SET MedicalOperationId1 = MedicalOperationId;");
+
             migrationBuilder.CreateIndex(
                 name: "IX_MP_FollowUpInfertility_MedicalOperationId1",
                 table: "MP_FollowUpInfertility",
                 column: "MedicalOperationId1");
 
-            // Creating this constraint requires every row's MedicalOperationId1, including those
-            // backfilled with 0, to match an existing MedicalOperationId, or the migration fails.
+            // Creating this constraint requires every row's MedicalOperationId1 to match an
+            // existing MedicalOperationId, which the copied values do.
             migrationBuilder.AddForeignKey(
                 name: "FK_MP_FollowUpInfertility_MedicalOperations_MedicalOperationId1",
                 table: "MP_FollowUpInfertility",

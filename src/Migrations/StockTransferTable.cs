@@ -97,21 +97,6 @@ namespace QuaviRex.Migrations
                 name: "Type",
                 table: "StockTransfers");
 
-            // These PatientFiles changes are reverted here even though Up does not touch that
-            // table.
-            migrationBuilder.DropColumn(
-                name: "FileSize",
-                table: "PatientFiles");
-
-            migrationBuilder.DropColumn(
-                name: "FileStorageProviderId",
-                table: "PatientFiles");
-
-            migrationBuilder.RenameColumn(
-                name: "BackupPath",
-                table: "PatientFiles",
-                newName: "AzurePath");
-
             // Restoring NOT NULL writes 0 into rows that hold null, so any transfer without a
             // destination stock ends up with ToClinicStockId 0.
             migrationBuilder.AlterColumn<int>(

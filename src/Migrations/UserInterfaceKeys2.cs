@@ -21,12 +21,6 @@ namespace QuaviRex.Migrations
                 name: "IX_UserInterfaceKeys_ClinicId",
                 table: "UserInterfaceKeys");
 
-            // Dropping the column discards every existing key-to-clinic link, and Up copies none
-            // of them into the new table.
-            migrationBuilder.DropColumn(
-                name: "ClinicId",
-                table: "UserInterfaceKeys");
-
             migrationBuilder.CreateTable(
                 name: "UserInterfaceKeyClinics",
                 columns: table => new
@@ -66,6 +60,16 @@ namespace QuaviRex.Migrations
                 name: "IX_UserInterfaceKeyClinics_UserInterfaceKeyId",
                 table: "UserInterfaceKeyClinics",
                 column: "UserInterfaceKeyId");
+
+            // Every existing key-to-clinic link is copied into the new table before the column is
+            // dropped.
+            migrationBuilder.Sql(@"
+INSERT INTO UserInterfaceKeyClinics (ClinicId, UserInterfaceKeyId)
+SELECT ClinicId, UserInterfaceKeyId FROM UserInterfaceKeys WHERE ClinicId IS NOT NULL;");
+
+            migrationBuilder.DropColumn(
+                name: "ClinicId",
+                table: "UserInterfaceKeys");
         }
 
         /// <inheritdoc />

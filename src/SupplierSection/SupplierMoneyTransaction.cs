@@ -1,6 +1,7 @@
 using QuaviRex.ClinicSection;
 using QuaviRex.Interface;
 using QuaviRex.StockTransactionSection.Invoice;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace QuaviRex.SupplierSection;
 
@@ -14,10 +15,12 @@ public class SupplierMoneyTransaction: BasicClinicUserTable, IClinicInterface
     public int SupplierId { get; set; }
     public DateTime TransactionDate { get; set; }
     /// <summary>
-    /// float amounts can lose precision, for example 0.1f plus 0.2f is not exactly 0.3.
+    /// Amounts keep two decimal places, the same as the cheque values they are paid with.
     /// </summary>
-    public float In { get; set; } // (منصرف ) تسديد على حسابه تسديد فاتورة  
-    public float Out { get; set; } // ( مشترياته ) المنصرف على مورد ( دائنه ) بفاتورة مشتريات
+    [Column(TypeName = "decimal(18, 2)")]
+    public decimal In { get; set; } // (منصرف ) تسديد على حسابه تسديد فاتورة  
+    [Column(TypeName = "decimal(18, 2)")]
+    public decimal Out { get; set; } // ( مشترياته ) المنصرف على مورد ( دائنه ) بفاتورة مشتريات
     public string?Notes { get; set; }
     /// <summary>
     /// Set when the entry pays a specific purchase invoice.

@@ -53,6 +53,39 @@ public class MigrationTests
             Assert.Contains($"CREATE OR ALTER PROCEDURE [dbo].[{procedure}]", script);
     }
 
+    /// <summary>The commands that database update runs, one at a time, for the named migration.</summary>
+    private static List<string> Commands(string name, bool down = false) => FromServerFolder(db =>
+    {
+        var migrations = db.GetService<IMigrationsAssembly>();
+        var migration = migrations.CreateMigration(migrations.Migrations.Single(m => m.Key.EndsWith("_" + name)).Value, db.Database.ProviderName!);
+        return db.GetService<IMigrationsSqlGenerator>().Generate(down ? migration.DownOperations : migration.UpOperations)
+            .Select(c => c.CommandText).ToList();
+    });
+
+    private static int IndexOf(List<string> commands, string text) => commands.FindIndex(c => c.Contains(text));
+
+    [Fact]
+    public void UpCopiesRowsBeforeTheirColumnGoesAndRunsNewColumnsApart()
+    {
+        var keys = Commands("UserInterfaceKeys2");
+        Assert.InRange(IndexOf(keys, "INSERT INTO UserInterfaceKeyClinics"), 0, IndexOf(keys, "DROP COLUMN [ClinicId]") - 1);
+
+        var followUps = Commands("FixMP_FollowUpInfertilitySnapshot");
+        Assert.InRange(IndexOf(followUps, "SET MedicalOperationId1 = MedicalOperationId"), 0, IndexOf(followUps, "FOREIGN KEY ([MedicalOperationId1])") - 1);
+
+        var delays = Commands("AddMarketingCampaignDelayRange");
+        Assert.DoesNotContain("ADD DelayMaxSeconds", delays[IndexOf(delays, "UPDATE dbo.MarketingCampaigns")]);
+    }
+
+    [Fact]
+    public void DownUndoesOnlyWhatUpDid()
+    {
+        var returned = Commands("AddOperationRecordIsReturned", down: true);
+        Assert.InRange(IndexOf(returned, "SV_OperationRecord"), 0, IndexOf(returned, "DROP COLUMN [IsReturned]") - 1);
+
+        Assert.DoesNotContain(Commands("StockTransferTable", down: true), c => c.Contains("PatientFiles"));
+    }
+
     [Fact]
     public void SnapshotMatchesTheModel()
     {

@@ -140,7 +140,7 @@ public class ModelTests
         });
         supplier.SupplierMoneyTransaction.Add(new SupplierMoneyTransaction
         {
-            Clinic = clinicDb.Clinic, ClinicBranch = clinicDb.Branch, ClinicLocker = clinicDb.Locker, PurchaseInvoice = invoice, In = 500,
+            Clinic = clinicDb.Clinic, ClinicBranch = clinicDb.Branch, ClinicLocker = clinicDb.Locker, PurchaseInvoice = invoice, In = 123456.78m,
             ClinicMoneyTransaction = clinicDb.Cash(1, @out: 500), TransactionDate = clinicDb.Now, Created = clinicDb.User
         });
         using var db = clinicDb.Store(incoming, invoice);
@@ -150,7 +150,7 @@ public class ModelTests
             .ThenInclude(s => s.SupplierMoneyTransaction).Single();
         Assert.Equal("Store", stored.StockIncomingItem.Single().StockIncoming.ClinicStock.Name);
         Assert.Equal(30f, stored.StockIncomingItem.Sum(i => i.Count) + stored.PurchaseInvoiceItem.Sum(i => i.Count));
-        Assert.Equal(500f, stored.PurchaseInvoiceItem.Single().PurchaseInvoice.Supplier.SupplierMoneyTransaction.Single().In);
+        Assert.Equal(123456.78m, stored.PurchaseInvoiceItem.Single().PurchaseInvoice.Supplier.SupplierMoneyTransaction.Single().In);
     }
 
     [Fact]

@@ -31,8 +31,8 @@ namespace QuaviRex.StockTransactionSection.Sales
         public virtual Drug Drug { get; set; } //"الدواء"
         public virtual DrugUnit DrugUnit { get; set; }//"وحدة القياس"
         /// <summary>
-        /// Single reference, while SalesBillConsumable.SalesBillItemId allows several rows to point
-        /// at the same item.
+        /// Single reference: the unique index on SalesBillConsumable.SalesBillItemId lets at most one
+        /// consumable point at an item.
         /// </summary>
         public virtual SalesBillConsumable SalesBillConsumable { get; set; } //قطعة الاستهلاك
         public virtual ICollection<ReturnedSalesBillItem> ReturnedSalesBillItem { get; set; } = new List<ReturnedSalesBillItem>();
