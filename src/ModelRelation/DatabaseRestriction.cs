@@ -21,8 +21,9 @@ namespace QuaviRex.ModelRelation
             {
                 entity.ToTable(tb =>
                 {
-                    // The same constraint names are reused on the other two tables, so each
-                    // tables' constraint must stay unique per table in SQL Server.
+                    // The same constraint names are reused on the other two tables; EF Core makes
+                    // them unique across the schema (…ValidValues1, …ValidValues2), as SQL Server
+                    // requires.
                     tb.HasCheckConstraint(
                         "CK_CreatedByType_ValidValues",
                         "[CreatedByType] IN (1,2,3,4)"
