@@ -15,9 +15,9 @@ public class AddDeviceDailyLogModule : Migration
     protected override void Up(MigrationBuilder migrationBuilder)
     {
         // The parent is the device menu: the parent of the laser usage module if one exists,
-        // otherwise the parent of the device list module. If neither is found, ParentId stays null and the entry is inserted
-        // at top level. The insert is skipped when there is no active manager to record as
-        // creator.
+        // otherwise the parent of the device list module. If neither is found, ParentId stays
+        // null and the entry is inserted at top level. The insert is skipped when there is no
+        // active manager to record as creator.
         migrationBuilder.Sql(@"
 DECLARE @CreatedId NVARCHAR(450) = (SELECT TOP 1 Id FROM Mangers WHERE ISNULL(IsDeleted, 0) = 0 ORDER BY Id);
 DECLARE @Now DATETIME2 = SYSUTCDATETIME();
